@@ -1,0 +1,9 @@
+namespace ZalnoLia
+{
+    /// <summary>
+    /// Slim projection of a calibration entry for the match service.
+    /// </summary>
+    public class SetupCalibrationServiceModel
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ZalnoLia
+{
+    /// <summary>
+    /// Table details returned with a database lookup.
+    /// </summary>
+    public class SetupDbTableModel
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ZalnoLia
+{
+    /// <summary>
+    /// A document returned by a document request.
+    /// </summary>
+    public class SetupDocumentsModel
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ZalnoLia
+{
+    /// <summary>
+    /// An entity type returned by a setup request.
+    /// </summary>
+    public class SetupEntityTypeModel
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ZalnoLia
+{
+    /// <summary>
+    /// The instructions returned by an instruction request.
+    /// </summary>
+    public class SetupInstructionsModel
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ZalnoLia
+{
+    /// <summary>
+    /// A job step returned by a setup request.
+    /// </summary>
+    public class SetupJobStepModel
+    {
+    }
+}
